@@ -1,0 +1,2 @@
+<%@ Page MasterPageFile="~/Site.Master" %>
+<asp:Content ContentPlaceHolderID="MainContent" runat="server">Home page</asp:Content>
